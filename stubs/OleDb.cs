@@ -34,10 +34,7 @@ namespace System.Data.OleDb
 
 		public void Close()
 		{
-			if (sqliteConnection != null)
-			{
-				sqliteConnection.Close();
-			}
+			sqliteConnection.Close();
 		}
 	}
 
