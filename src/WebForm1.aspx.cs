@@ -260,7 +260,7 @@ namespace biblio
 		private Label _Label1;
 		#endregion Web Controls
 
-		#region Windows Form Designer generated code
+		#region Web Form Designer generated code
 		/// <summary>
 		/// Required by the ASP.NET Web Form Designer.
 		/// </summary>
@@ -302,9 +302,9 @@ namespace biblio
 		{
 			
 		}
-		#endregion Windows Form Designer generated code
+		#endregion Web Form Designer generated code
 
-		#region (GeneratedCode) Event Handlers
+		#region Event Handlers
 		private void Button1_Click(object sender, System.EventArgs e)
 		{
 OleDbConnection1.ConnectionString = "Provider=Microsoft.Jet.oledb.4.0; Data Source=C:\\Inetpub\\wwwroot\\biblio\\db\\biblio.mdb";
@@ -325,6 +325,6 @@ OleDbConnection1.ConnectionString = "Provider=Microsoft.Jet.oledb.4.0; Data Sour
             Label1.Text = "Total " + DataSet1.Tables[0].Rows.Count + " record(s) found";
 		}
 
-		#endregion (GeneratedCode) Event Handlers
+		#endregion Event Handlers
 	}
 }
